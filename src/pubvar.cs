@@ -21,7 +21,7 @@ public class pubvar : MonoBehaviour {
 	public static int halfTotalNumVoc = TotalNumVoc/2-1;
 	public static int mypicknum = 101;
 	public static int numWdLearn = mypicknum - 1;
-	public static int myinttmp;
+	public static int myinttmp=myint;
 	public static int xitem = 0;
 	public static bool[] toggleTxt = new bool[]{true,true,true,true,true,true,true};
 	public static dicwords mydic = new dicwords(new int[myint],new int[myint],new string[myint],new string[myint],new string[myint],new string[myint],new string[myint],new bool[myint],new int[myint]);
