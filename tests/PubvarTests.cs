@@ -1,26 +1,11 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class PubvarTests {
 	private pubvar pv = new pubvar();
-
-	public static string Shown(Action draw) {
-		TextWriter was = Console.Out;
-		StringWriter seen = new StringWriter();
-		Console.SetOut(seen);
-		try {
-			draw();
-		} finally {
-			Console.SetOut(was);
-		}
-		return seen.ToString();
-	}
 
 	[Fact]
 	public void WordBankLoadsEachLevelFromTheWholeBank() {
