@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Net;
 using System.Net.Sockets;
@@ -7,8 +8,8 @@ public class LoginOnlineTests {
 	private pubvar pv = new pubvar();
 
 	private void Logout(int port, string online) {
-		pubvar.LogoutURL = "http://127.0.0.1:" + port + "/testing/loginOnline.php";
-		pubvar.saveCertURL = "http://127.0.0.1:" + port + "/testing/saveCertData.php";
+		pubvar.LogoutURL = "http://127.0.0.1:" + port + new Uri(pubvar.LogoutURL).AbsolutePath;
+		pubvar.saveCertURL = "http://127.0.0.1:" + port + new Uri(pubvar.saveCertURL).AbsolutePath;
 		IEnumerator run = pv.LoginOnline(online);
 		while (run.MoveNext()) {
 		}

@@ -30,8 +30,8 @@ public class Program {
 		pv.showRightWrong(0, 0, 2, new GUIStyle());
 		Console.WriteLine(pv.CalTimeStr(new HHFtimer(), 2));
 
-		pubvar.LogoutURL = args[0] + "/testing/loginOnline.php";
-		pubvar.saveCertURL = args[0] + "/testing/saveCertData.php";
+		pubvar.LogoutURL = pubvar.LogoutURL.Replace(pubvar.serverBaseAddr, args[0]);
+		pubvar.saveCertURL = pubvar.saveCertURL.Replace(pubvar.serverBaseAddr, args[0]);
 		pubvar.stringOfEmail = "student@example.com";
 		pubvar.atxt1 = "A0001";
 		pubvar.xusedQty = 1;
