@@ -90,8 +90,8 @@ public class pubvar : MonoBehaviour {
 	public static string LastScrSpt;
 	public static int[] grphScores=new int[7];
 	public static bool ScoreAlreadySent=false;
-	public static string serverBaseAddrSC = "http://www.exam-server-sc.example/app2";
-	public static string serverBaseAddr = "http://www.exam-server.example";
+	public static string serverBaseAddrSC = "https://www.exam-server-sc.example/app2";
+	public static string serverBaseAddr = "https://www.exam-server.example";
 	public static string HelpBaseAddr = "http://www2.exam-help.example/directions/directions2-cht.php";
 	public static string HelpBaseAddrSC = "http://www2.exam-help.example/directions/directions2-chs.php";
 	public static string serverAddr = serverBaseAddr+"/VQScore010";
@@ -662,7 +662,7 @@ public class pubvar : MonoBehaviour {
 		if (xitem < mypicknum-1 && xitem >= 0) {
 			if (myint>2000) {
 				do {
-					j = UnityEngine.Random.Range(1, myint-1);
+					j = UnityEngine.Random.Range(1, myint);
 				if (pk && mydic.avoiditems[j] != String.Empty) {
 					mydic.xused[j]=true;
 				}
@@ -672,9 +672,9 @@ public class pubvar : MonoBehaviour {
 				} while (mydic.xused[j]);
 			} else {
 				do {
-					j = UnityEngine.Random.Range(1, myint-1);
+					j = UnityEngine.Random.Range(1, myint);
 				if (pk && mydic.avoiditems[j] != String.Empty) {
-					mydic.xused[j]=true;
+					mydic.xtxused[j]=testnum;
 				}
 				if (mydic.engword[j].Length<6 || mydic.engword[j]==mydic.engword[j].ToUpper()) {
 					mydic.xtxused[j]=testnum;
@@ -688,15 +688,15 @@ public class pubvar : MonoBehaviour {
 			targetAvoidStr=mydic.avoiditems[j];
 			if (!pk) {
 			do {
-				j = UnityEngine.Random.Range(1, myint-1);
+				j = UnityEngine.Random.Range(1, myint);
 			} while (myoptions[0]==j || targetAvoidStr.Contains(mydic.engword[j]));
 			myoptions[1]=j;
 			do {
-				j = UnityEngine.Random.Range(1, myint-1);
+				j = UnityEngine.Random.Range(1, myint);
 			} while (myoptions[0]==j || myoptions[1]==j || targetAvoidStr.Contains(mydic.engword[j]));
 			myoptions[2]=j;
 			do {
-				j = UnityEngine.Random.Range(1, myint-1);
+				j = UnityEngine.Random.Range(1, myint);
 			} while (myoptions[0]==j || myoptions[1]==j || myoptions[2]==j || targetAvoidStr.Contains(mydic.engword[j]));
 			myoptions[3]=j;
 			i = UnityEngine.Random.Range(1, 5);

@@ -22,6 +22,8 @@ public class LoginOnlineTests {
 		int port = ((IPEndPoint)free.LocalEndpoint).Port;
 		free.Stop();
 		ExamServer server = new ExamServer(port);
+		Assert.StartsWith("https://", pubvar.LogoutURL);
+		Assert.StartsWith("https://", pubvar.saveCertURL);
 		pubvar.stringOfEmail = "ann@school.example";
 		pubvar.checksum = 7;
 		pubvar.myServerDate = "2026-12-14";

@@ -20,7 +20,7 @@ public class PubvarTests {
 	}
 
 	[Fact]
-	public void GenItemsDrawsHundredDifferentTargetsWithFourChoices() {
+	public void GenItemsDrawsHundredDifferentTargetsWithFourChoicesAndPKSkipsWordsWithAvoidLists() {
 		pv.initMydic(0);
 		pv.InitMyPick();
 		pubvar.xitem = 0;
@@ -34,6 +34,13 @@ public class PubvarTests {
 			Assert.Equal(target, pubvar.myoptions[pubvar.myoptions[5]]);
 		}
 		Assert.False(pv.GenItems(false, 2));
+
+		pv.InitMyPick();
+		pubvar.xitem = 0;
+		for (int n = 0; n < 100; n++) {
+			Assert.True(pv.GenItems(true, 1));
+			Assert.Equal("", pubvar.mydic.avoiditems[pubvar.myoptions[0]]);
+		}
 	}
 
 	[Fact]
