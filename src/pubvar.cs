@@ -838,10 +838,10 @@ public class pubvar : MonoBehaviour {
 		GUI.Label(new Rect(30,30,baseW*2f/3f-80,baseH*2f/3f-120),myMsg,guiStyle);
 	}
 
-	public IEnumerator LoginOnline(string tmp) {
+	public IEnumerator LoginOnline(string online) {
 		WWWForm form = new WWWForm ();
 		form.AddField ("email", stringOfEmail);
-		form.AddField ("online", tmp);
+		form.AddField ("online", online);
 		form.AddField ("chknum", (checksum).ToString());
 		form.AddField ("usedDate", pubvar.myServerDate);
 		WWW www3 = new WWW (LogoutURL, form);
@@ -907,16 +907,16 @@ public class pubvar : MonoBehaviour {
 		GUI.Label (new Rect (deltaW+x, y, 250, 36), StrTable[45]+"<color=blue>"+xitem+"</color>"+StrTable[87], guiStyle);
 	}
 
-	public static void rightAndwrong(int x, int y, int testnum, int tmp, GUIStyle guiStyle) {
+	public static void rightAndwrong(int x, int y, int testnum, int item, GUIStyle guiStyle) {
 		int bigfontsize = 36;
-		if (mypick.youranswer[tmp] != null) {
+		if (mypick.youranswer[item] != null) {
 			guiStyle.fontSize = bigfontsize;
 			guiStyle.wordWrap = true;
 			guiStyle.alignment = TextAnchor.UpperLeft;
 			guiStyle.richText = true;
 			string tmpTXT;
 			tmpTXT=StrTable[47];
-			if (mypick.rightwrong[tmp]) {
+			if (mypick.rightwrong[item]) {
 				tmpTXT=tmpTXT+"<color=blue>"+StrTable[48];
 			} else {
 				tmpTXT=tmpTXT+"<color=red>"+StrTable[49];
@@ -926,21 +926,21 @@ public class pubvar : MonoBehaviour {
 				GUI.Label (new Rect (deltaW+x, y, bigfontsize*5, bigfontsize), tmpTXT, guiStyle);
 				tmpTXT=String.Empty;
 				guiStyle.normal.textColor=pubvar.mycolor6;
-				guiStyle.fontSize=dynamicfontsize(mypick.youranswer[tmp])<dynamicfontsize(xoopt1)?dynamicfontsize(mypick.youranswer[tmp]):dynamicfontsize(xoopt1);
+				guiStyle.fontSize=dynamicfontsize(mypick.youranswer[item])<dynamicfontsize(xoopt1)?dynamicfontsize(mypick.youranswer[item]):dynamicfontsize(xoopt1);
 				GUI.Label (new Rect (deltaW+x+guiStyle.fontSize*2, y+bigfontsize+10, pubvar.baseW-(x+40), guiStyle.fontSize), StrTable[50]+"<color=blue>"+xoopt1+"</color>", guiStyle);
 				tmpTXT=StrTable[51];
-				if (mypick.rightwrong[tmp]) {
-					tmpTXT=tmpTXT+"<color=blue>"+mypick.youranswer[tmp]+"</color>";
+				if (mypick.rightwrong[item]) {
+					tmpTXT=tmpTXT+"<color=blue>"+mypick.youranswer[item]+"</color>";
 				} else {
 					int i = 0;
 					int max = 0;
-					int yyyymax = 0;
+					int mywordsLen = 0;
 					guiStyle.richText = true;
-					string mywords = mypick.youranswer[tmp];
+					string mywords = mypick.youranswer[item];
 					string myopts = xoopt1;
 					max = myopts.Length;
-					yyyymax = mywords.Length;
-					if (max == yyyymax){
+					mywordsLen = mywords.Length;
+					if (max == mywordsLen){
 						for (i = 0; i < max; i++) {
 							if (myopts [i] == mywords [i]) {
 								tmpTXT+=mywords [i];
@@ -952,8 +952,8 @@ public class pubvar : MonoBehaviour {
 						if (i < max) {
 							tmpTXT=tmpTXT+(mywords.Substring (i + 1, max - i - 1)+"</color>");
 						}
-					}else if (max > yyyymax){
-						for (i = 0; i < yyyymax; i++) {
+					}else if (max > mywordsLen){
+						for (i = 0; i < mywordsLen; i++) {
 							if (myopts [i] == mywords [i]) {
 								tmpTXT+=mywords [i];
 							} else {
@@ -961,8 +961,8 @@ public class pubvar : MonoBehaviour {
 								break;
 							}
 						}
-						if (i < yyyymax) {
-							tmpTXT=tmpTXT+(mywords.Substring (i + 1, yyyymax - i - 1)+"</color>");
+						if (i < mywordsLen) {
+							tmpTXT=tmpTXT+(mywords.Substring (i + 1, mywordsLen - i - 1)+"</color>");
 						}
 					}else{
 						for (i = 0; i < max; i++) {
@@ -974,12 +974,12 @@ public class pubvar : MonoBehaviour {
 							}
 						}
 						if (i < max) {
-							tmpTXT=tmpTXT+(mywords.Substring (i + 1, yyyymax - i - 1)+"</color>");
+							tmpTXT=tmpTXT+(mywords.Substring (i + 1, mywordsLen - i - 1)+"</color>");
 						} else {
 							if (mywords.Substring(i,1)==" ") {
-								tmpTXT=tmpTXT+("<color=red>@"+mywords.Substring(i+1,yyyymax-i-1)+"</color>");
+								tmpTXT=tmpTXT+("<color=red>@"+mywords.Substring(i+1,mywordsLen-i-1)+"</color>");
 							} else {
-								tmpTXT=tmpTXT+("<color=red>"+mywords.Substring(i,yyyymax-i)+"</color>");
+								tmpTXT=tmpTXT+("<color=red>"+mywords.Substring(i,mywordsLen-i)+"</color>");
 							}
 						}
 					}
@@ -989,14 +989,14 @@ public class pubvar : MonoBehaviour {
 				guiStyle.fontSize = bigfontsize;
 			} else {
 					guiStyle.normal.textColor=pubvar.mycolor6;
-				tmpTXT=tmpTXT+StrTable[50]+"<color=blue>"+mypick.tx[tmp]+"</color>";
+				tmpTXT=tmpTXT+StrTable[50]+"<color=blue>"+mypick.tx[item]+"</color>";
 					tmpTXT=tmpTXT+", "+StrTable[51];
-					if (mypick.rightwrong[tmp]) {
+					if (mypick.rightwrong[item]) {
 						tmpTXT=tmpTXT+"<color=blue>";
 					} else {
 						tmpTXT=tmpTXT+"<color=red>";
 					}
-					GUI.Label (new Rect (deltaW+x, y, baseW, bigfontsize), tmpTXT+mypick.youranswer[tmp]+"</color>", guiStyle);
+					GUI.Label (new Rect (deltaW+x, y, baseW, bigfontsize), tmpTXT+mypick.youranswer[item]+"</color>", guiStyle);
 			}
 		}
 	}
@@ -1006,12 +1006,12 @@ public class pubvar : MonoBehaviour {
 	}
 
 	public string CngBtnTxt(int testnum) {
-		string oxy;
+		string btnTxt;
 		if (!xEnd) {
-			oxy=StrTable[41];
+			btnTxt=StrTable[41];
 		} else {
 			if (testnum==6) {
-				oxy=StrTable[43];
+				btnTxt=StrTable[43];
 			} else {
 				bool tflag=false;
 				for (int i0=testnum+1;i0<=6;i0++){
@@ -1021,9 +1021,9 @@ public class pubvar : MonoBehaviour {
 					}
 				}
 				if (tflag) {
-					oxy=StrTable[42];
+					btnTxt=StrTable[42];
 				} else {
-					oxy=StrTable[43];
+					btnTxt=StrTable[43];
 				}
 			}
 			if (MyMsgBox) {
@@ -1032,26 +1032,26 @@ public class pubvar : MonoBehaviour {
 			}
 		}
 		myDrawWin();
-		return oxy;
+		return btnTxt;
 	}
 
 	public void JmpNxtTstScn(int x, GUIStyle guiStyle2) {
 		int i;
 		string[] mystrs=new string[]{"FinalScoreScene",String.Empty,"t2Scene","t3Scene","t4Scene","t5Scene","t6Scene"};
-		string oxxy=mystrs[0];
+		string sceneNm=mystrs[0];
 		if (xEnd || MyYesBtn) {
 			if (x>=6) {
-				oxxy=mystrs[0];
+				sceneNm=mystrs[0];
 			} else {
 				for (i=x+1;i<=6;i++){
 					if (toggleTxt[i]) {
-						oxxy=mystrs[i];
+						sceneNm=mystrs[i];
 						break;
 					}
 				}
 			}
 			MyYesBtn=false;
-			Application.LoadLevel(oxxy);
+			Application.LoadLevel(sceneNm);
 		}
 	}
 
