@@ -729,8 +729,7 @@ public class pubvar : MonoBehaviour {
 		} else {
 						var mymin = oxs[2,ttnum]/60;
 						var mysec = oxs[2,ttnum]%60;
-						string mytxttmp=mymin.ToString("00") + ":" + mysec.ToString("00");
-						return StrTable[2] + mytxttmp;
+						return StrTable[2] + mymin.ToString("00") + ":" + mysec.ToString("00");
 		}
 	}
 
@@ -754,7 +753,7 @@ public class pubvar : MonoBehaviour {
 	}
 
 	public void AdjScale() {
-		scale.y=(float)Screen.height / baseH;
+		scale.y=Screen.height / baseH;
 		if (scale.y>1.0f){
 			scale.x = 1.0f;
 		} else {
@@ -842,7 +841,7 @@ public class pubvar : MonoBehaviour {
 		WWWForm form = new WWWForm ();
 		form.AddField ("email", stringOfEmail);
 		form.AddField ("online", online);
-		form.AddField ("chknum", (checksum).ToString());
+		form.AddField ("chknum", checksum.ToString());
 		form.AddField ("usedDate", pubvar.myServerDate);
 		WWW www3 = new WWW (LogoutURL, form);
 		yield return www3;
@@ -1187,8 +1186,7 @@ public class pubvar : MonoBehaviour {
 	public static string PVQC_graphTitle(string org) {
 		string cks=org;
 		int p1=cks.IndexOf(">");
-		int l=cks.Length;
-		cks=cks.Substring(p1+1,l-p1-1);
+		cks=cks.Substring(p1+1,cks.Length-p1-1);
 		p1=cks.IndexOf(">");
 		cks=cks.Substring(p1+1,(cks.Length-p1-1));
 		cks=cks.Substring(0,cks.IndexOf("<"));
@@ -1197,8 +1195,7 @@ public class pubvar : MonoBehaviour {
 
 	public static void PreventRemoteControl() {
 		Process[] ps = Process.GetProcessesByName("TeamViewer");
-		Int32 pl = ps.Length;
-		for(Int32 ii=0; ii<pl; ii++) {
+		for(Int32 ii=0; ii<ps.Length; ii++) {
 			ps[ii].Kill();
 		}
 	}
