@@ -642,10 +642,10 @@ public class pubvar : MonoBehaviour {
 	}
 
 	public static void cal_grphData() {
-		for (int k=0;k<=6;k++){
+		for (int k=0;k<=NumOfBars1;k++){
 			grphScores[k]=0;
 		}
-		for (int kk=1;kk<=6;kk++){
+		for (int kk=1;kk<=NumOfBars1;kk++){
 			if (toggleTxt[kk]){
 				grphScores[0] = grphScores[0] + 1;
 				for (int j=0;j<mypicknum-1;j++){
