@@ -5,7 +5,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class JobTests {
+public class HelperTests {
 	private pubvar pv = new pubvar();
 
 	private static string Shown(Action draw) {
